@@ -2,6 +2,8 @@ using System.IO;
 
 public partial class CmdPacket : Package
 {
+	BlockInfo blockInfo;
+
 	public CmdPacket()
 	{
 	}

@@ -1,0 +1,4 @@
+public class World
+{
+	public BlockInfo consoleCommands;
+}
