@@ -7,44 +7,44 @@ public partial class cl00a2 : Package
 	{
 	}
 
-	public cl00a2(cl00a3 _bi)
+	public cl00a2(BlockInfo _bi)
 	{
-		this.fd0007 = _bi;
+		this.blockInfo = _bi;
 	}
 
-	public virtual PackageType mdv0003()
+	public virtual PackageType GetPackageType()
 	{
-		return PackageType.ᙅ;
+		return PackageType.CmdPacket;
 	}
 
-	public virtual void mdv0004(BinaryReader _reader)
+	public virtual void read(BinaryReader _reader)
 	{
-		this.fd0007 = cl00a3.fd0013;
-		this.fd0007.md000e(_reader);
+		this.blockInfo = BlockInfo.Instance;
+		this.blockInfo.read(_reader);
 	}
 
-	public virtual void mdv0005(BinaryWriter _writer)
+	public virtual void write(BinaryWriter _writer)
 	{
-		// The base package data is written before the fd0007 payload, so the reading side must
+		// The base package data is written before the blockInfo payload, so the reading side must
 		// expect that order.
 		base.Write(_writer);
-		this.fd0007.md000d(_writer);
+		this.blockInfo.write(_writer);
 	}
 
-	public virtual void mdv0006(World _world, INetConnectionCallbacks _netConnectionCallback)
+	public virtual void ProcessPackage(World _world, INetConnectionCallbacks _netConnectionCallback)
 	{
 		// With no world present, the received state is dropped without error.
 		if (_world == null)
 		{
 			return;
 		}
-		_world.fd0098 = this.fd0007;
+		_world.consoleCommands = this.blockInfo;
 	}
 
 	/// <summary>
-	/// Reports a fixed length of 8 whatever fd0007 holds.
+	/// Reports a fixed length of 8 whatever blockInfo holds.
 	/// </summary>
-	public virtual int mdv0007()
+	public virtual int GetLength()
 	{
 		return 8;
 	}
